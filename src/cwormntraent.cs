@@ -4,11 +4,11 @@ using System.Xml;
 using System.Web;
 
 
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 
 
-using Plf.Ramco.WebCallout.Interface;
+using Plf.Norvano.WebCallout.Interface;
 
 
 

@@ -4,9 +4,8 @@ using System.Xml;
 using System.IO;
 using System.Collections;
 using System.Runtime.Serialization.Formatters.Binary;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Enums;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 //*********************************************
 // INCLUDE_END
 //******************************************************************************
@@ -39,7 +38,7 @@ namespace cwormntra_
 	/// FillMessageObject with the method signature and an ILBO error code, then rethrow or return
 	/// false.
 	/// </summary>
-	public class cwormntraidwadl :IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+	public class cwormntraidwadl :IILBO, IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
 	{
 		/// <summary>
 		/// Method to return the control object which has been changed.
