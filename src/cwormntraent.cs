@@ -886,7 +886,7 @@ using Plf.Norvano.WebCallout.Interface;
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntraent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntraent : PreProcess2()", "ILBO0012", ex.Message);
                 throw ( new Exception ( ex.Message , ex )) ;
             }
         }
@@ -934,7 +934,7 @@ using Plf.Norvano.WebCallout.Interface;
             }
             catch (Exception ex)
             {
-                FillMessageObject("cwormntraent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cwormntraent : PreProcess3()", "ILBO0013", ex.Message);
                 throw ( new Exception ( ex.Message , ex )) ;
             }
         }

@@ -1244,7 +1244,7 @@ namespace cwormntra_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntraidwadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cwormntraidwadl : PreProcess2()", "ILBO0012", ex.Message);
 				throw (new Exception(ex.Message, ex));
 			}
 		}
@@ -1313,7 +1313,7 @@ namespace cwormntra_
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("cwormntraidwadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("cwormntraidwadl : PreProcess3()", "ILBO0013", ex.Message);
 				throw (new Exception(ex.Message, ex));
 			}
 		}

@@ -876,7 +876,7 @@ namespace cwormntra_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("cwormntramain : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cwormntramain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -927,7 +927,7 @@ namespace cwormntra_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("cwormntramain : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("cwormntramain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -968,9 +968,6 @@ namespace cwormntra_
 				throw new Exception(exx.Message, exx);
 			}
 		}
-		/// <summary>
-		/// This logs with the PreProcess1 label and code ILBO0011, not those of PreProcess2.
-		/// </summary>
 		public Boolean PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
 		{
 			try
@@ -979,7 +976,7 @@ namespace cwormntra_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("cwormntraskadl : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("cwormntraskadl : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}		
@@ -1022,9 +1019,6 @@ namespace cwormntra_
 				throw new Exception(exx.Message, exx);
 			}
 		}
-		/// <summary>
-		/// This logs with the PreProcess1 label and code ILBO0011, not those of PreProcess3.
-		/// </summary>
 		public Boolean PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
 		{
 			try
@@ -1033,7 +1027,7 @@ namespace cwormntra_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("cwormntraskadl : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("cwormntraskadl : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
