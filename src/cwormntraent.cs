@@ -135,7 +135,7 @@ using Plf.Norvano.WebCallout.Interface;
         {
             try
             {
-                return ((long)1);
+                return (1);
             }
             catch (Exception ex)
             {
@@ -571,7 +571,7 @@ using Plf.Norvano.WebCallout.Interface;
         {
             try
             {
-                return ((long)1);
+                return (1);
             }
             catch (Exception ex)
             {
@@ -583,7 +583,7 @@ using Plf.Norvano.WebCallout.Interface;
         {
             try
             {
-                return ((long)1);
+                return (1);
             }
             catch (Exception ex)
             {
@@ -595,7 +595,7 @@ using Plf.Norvano.WebCallout.Interface;
         {
             try
             {
-                return ((long)1);
+                return (1);
             }
             catch (Exception ex)
             {

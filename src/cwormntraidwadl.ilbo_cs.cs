@@ -205,7 +205,7 @@ namespace cwormntra_
 			try
 			{
                 // True lets the host carry on to its next step.
-                return true; ;
+                return true;
 			}
 			catch(Exception ex)
 			{
