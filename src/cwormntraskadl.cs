@@ -1400,8 +1400,8 @@ namespace cwormntra_
 				// This needs a live HttpContext with session state. Outside a request, or when the
 				// session has no "SessionManager" entry, this line or the next throws. The empty
 				// catch below absorbs that, so nothing is recorded.
-				ISessionManager objservicemanager = ((ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]));
-				IMessage objMessage = objservicemanager.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage objMessage = ISManager.GetMessageObject();
 				// The empty string and "5" are passed as given. The fourth and fifth parameters of
 				// AddMessage are defined by IMessage.
 				objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
